@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class Benshen : MonoBehaviour
+{
+    public static GameObject zishen;
+    // Start is called before the first frame update
+    void Start()
+    {
+        zishen = this.gameObject;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

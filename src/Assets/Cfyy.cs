@@ -1,0 +1,24 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class Cfyy : MonoBehaviour
+{
+    public Text jineng;
+    public Text dengji;
+    public Text shuoming;
+    public static float jinengs = 1;
+    public static float dengjis;
+    public static float xiaoguos = 1;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        jineng.text = "" + zongzhiyuan.jinengxuqius;
+        dengji.text = "LV:" + dengjis;
+        shuoming.text = "金钱获得X" + xiaoguos;
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class Chptzs : MonoBehaviour
+{
+    // Start is called before the first frame update
+    public static GameObject zishen;
+    void Start()
+    {
+        zishen = this.gameObject;
+    }
+    // Update is called once per frame
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class Dbpan : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    public void Dbpsjan()
+    {
+        if (zongzhiyuan.Money >= zongzhiyuan.dbpsjq*100 * Dbpsjjm.dbpdengjis)
+        {
+            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.dbpsjq*100 * Dbpsjjm.dbpdengjis;
+            Dbpsjjm.dbpdengjis++;
+        }
+
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+using UnityEngine.Sprites;
+
+public class Jjjmtkp : MonoBehaviour
+{
+    public static GameObject zishen;
+    // Start is called before the first frame update
+    void Start()
+    {
+        zishen = this.gameObject;
+        zishen.SetActive(false);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class Jxsz : MonoBehaviour
+{
+    public static float czs = 0;
+    public GameObject dufeng;
+    public Transform weizhi;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+    public void Szjx()
+    {
+        if (czs < 1)
+        {
+            Instantiate(dufeng, weizhi.position, transform.rotation);
+            Destroy(Qqwrj.zishen);
+            Destroy(Dfwrj.zishen);
+            Destroy(Wrjzc.zishen);
+            Destroy(Wrjwl.zishen);
+            Destroy(Wrjyjs.zishen);
+            Destroy(Wrjfd.zishen);
+            Destroy(Wrjyt.zishen);
+            Destroy(Wrjts.zishen);
+            Qqsz.czs = 0;
+            Dfsz.czs = 0;
+            Zcsz.czs = 0;
+            Szwl.czs = 0;
+            Szyjs.czs = 0;
+            Szfd.czs = 0;
+            Szyt.czs = 0;
+            Szzts.czs = 0;
+        }
+    }
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Jxxs : MonoBehaviour
+{
+    public Text dengji;
+    public Text huoli;
+    public Text texing;
+    public static GameObject zishen;
+
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        zishen = this.gameObject;
+        zishen.SetActive(false);
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        dengji.text="LV:"+zongzhiyuan.jxdj;
+        huoli.text="火力：主炮攻击X"+zongzhiyuan.jxhl;
+        texing.text="特性：主炮攻击提升"+zongzhiyuan.jxtx+"倍";
+
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class Tkpsjan : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+    public void Tkpgsjan()
+    {
+        if (zongzhiyuan.Money >= zongzhiyuan.tkpgsjq*20f*Tkpgsjjm.tkpgdengjis)
+        {
+            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.tkpgsjq * 20f * Tkpgsjjm.tkpgdengjis;
+            Tkpgsjjm.tkpgdengjis = Tkpgsjjm.tkpgdengjis + 1f;
+        }
+    }
+    void Update()
+    {
+        
+    }
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Wxdn : MonoBehaviour
+{
+    public Text xuqiu;
+    public Text dengji;
+    public Text xiaoguo;
+    public static float xuqius = 1f;
+    public static float dengjis = 0f;
+    public static float xiaoguos = 1f;
+    void Start()
+    {
+        
+    }
+
+    public void Wxdnsj()
+    {
+        if (zongzhiyuan.Xzs >= xuqius)
+        {
+            zongzhiyuan.Xzs = zongzhiyuan.Xzs - xuqius;
+            dengjis = dengjis + 1f;
+            xiaoguos = xiaoguos + 1f;
+            xuqius = dengjis * dengjis * 10f;
+        }
+    }
+
+    void Update()
+    {
+        xuqiu.text = string.Empty + xuqius;
+        dengji.text = "LV:" + dengjis;
+        xiaoguo.text = "轮回获得的勋章X" + xiaoguos;
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class Zybzjm : MonoBehaviour
+{
+    static public GameObject zishen;
+    void Start()
+    {
+        zishen.SetActive(false);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+
+
+
+
+}

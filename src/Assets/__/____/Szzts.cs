@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class Szzts : MonoBehaviour
+{
+	public static float czs = 0;
+	public GameObject zhencha;
+	public Transform weizhi;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+	public void Szjx()
+	{
+		if (czs < 1)
+		{
+			Instantiate(zhencha, weizhi.position, transform.rotation);
+			Destroy(Qqwrj.zishen);
+			Destroy(Wrjjx.zishen);
+			Destroy(Wrjzc.zishen);
+			Destroy(Wrjwl.zishen);
+			Destroy(Wrjyjs.zishen);
+			Destroy(Wrjfd.zishen);
+			Destroy(Wrjyt.zishen);
+			Destroy(Dfwrj.zishen);
+			Qqsz.czs = 0;
+			Jxsz.czs = 0;
+			Zcsz.czs = 0;
+			Szwl.czs = 0;
+			Szyjs.czs = 0;
+			Szfd.czs = 0;
+			Szyt.czs = 0;
+			Dfsz.czs = 0;
+		}
+	}
+	// Update is called once per frame
+	void Update()
+    {
+        
+    }
+}

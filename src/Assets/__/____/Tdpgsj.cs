@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class Tdpgsj : MonoBehaviour
+{
+	// Start is called before the first frame update
+	void Start()
+	{
+
+	}
+	public void Tdpgsjff()
+	{
+		if (zongzhiyuan.Money >= zongzhiyuan.tdpgsjq*5f*Tdpgsjjm.tdpgdengjis)
+		{
+			zongzhiyuan.Money -= zongzhiyuan.tdpgsjq*5f*Tdpgsjjm.tdpgdengjis;
+			Tdpgsjjm.tdpgdengjis++;
+		}
+	}
+	// Update is called once per frame
+	void Update()
+	{
+
+	}
+}

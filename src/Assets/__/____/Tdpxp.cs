@@ -1,0 +1,40 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class Tdpxp : MonoBehaviour
+{
+    //需求
+    public static float xuqius = 1;
+    //需求显示
+    public Text xuqiu;
+    //等级
+    public static float dengjis = 0;
+    //等级显示
+    public Text dengji;
+    //效果
+    public Text xiaoguo;
+    //效果
+    public static float xiaoguos = 1;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+    public void Tdpxpsj()
+    {
+        if (zongzhiyuan.Xzs >= xuqius)
+        {
+            zongzhiyuan.Xzs -= xuqius;
+            dengjis++;
+            
+            xiaoguos ++;
+            xuqius = dengjis * dengjis * 10;
+        }
+    }
+    // Update is called once per frame
+    void Update()
+    {
+        xuqiu.text = string.Empty + xuqius;
+        dengji.text = "LV:" + dengjis;
+        xiaoguo.text = "铁弹炮攻击力X" + xiaoguos;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+public class Diaobaopao:MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+    }
+}

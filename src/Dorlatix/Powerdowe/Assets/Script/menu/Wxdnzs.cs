@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Wxdnzs : MonoBehaviour
+{
+    public static GameObject zishen;
+    // Start is called before the first frame update
+    void Start()
+    {
+        zishen = this.gameObject;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

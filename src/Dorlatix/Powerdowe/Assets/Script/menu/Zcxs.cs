@@ -1,0 +1,24 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Zcxs : MonoBehaviour
+{
+    public static GameObject zishen;
+    public Text dengji;
+    public Text huoli;
+    public Text texing;
+    // Start is called before the first frame update
+    void Start()
+    {
+        zishen = this.gameObject;
+        zishen.SetActive(false);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        dengji.text = "LV:" + zongzhiyuan.zcdj;
+        huoli.text = "火力：主炮攻击X" + zongzhiyuan.zchl;
+        texing.text = "特性：主炮攻击提升" + zongzhiyuan.zctx + "倍";
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class Sj : MonoBehaviour
+{
+	// Start is called before the first frame update
+	void Start()
+	{
+
+	}
+	public void Sjff()
+	{
+		if (zongzhiyuan.Money >= zongzhiyuan.tdpsjq*2f*Tdpsjjm.tdpdengjis)
+		{
+			zongzhiyuan.Money -= zongzhiyuan.tdpsjq*2f*Tdpsjjm.tdpdengjis;
+			Tdpsjjm.tdpdengjis++;
+		}
+	}
+	// Update is called once per frame
+	void Update()
+	{
+
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+public class Junjianpao:MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+public class Tankepao:MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+    }
+}

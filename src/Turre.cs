@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class Turre : MonoBehaviour
+{
+    public enum turr
+    {
+        tuee,lll
+    }
+
+}
