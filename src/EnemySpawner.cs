@@ -166,11 +166,3 @@ public class EnemySpawner : MonoBehaviour {
         }
     }
 }
-
-[System.Serializable]
-
-public class Wave
-{
-    public int count;
-    public float rate;
-}

@@ -25,7 +25,7 @@ public class Tkpzdfashe : MonoBehaviour
     {
         transform.LookAt(mubiao.position);   //看向敌人
         transform.Translate(Vector3.forward * speed * Time.deltaTime);
-        tkpgj = zongzhiyuan.Tdpgj * Tkpxp.xiaoguos;      //铁弹炮攻击基础值
+        tkpgj = zongzhiyuan.Tkpgj * Tkpxp.xiaoguos;      //坦克炮攻击基础值
     }
 
     //铁弹炮扣血

@@ -176,8 +176,8 @@ public class shaoxue : MonoBehaviour {
             PlayerPrefs.SetFloat("jjpxpxg", Jjpxp.xiaoguos);
             PlayerPrefs.SetFloat("dbpxpdj", Dbpxp.dengjis);
             PlayerPrefs.SetFloat("dbpxpxg", Dbpxp.xiaoguos);
-            PlayerPrefs.SetFloat("tkpdqdj", Tdpdq.dengjis);
-            PlayerPrefs.SetFloat("tkpdqxg", Tdpdq.xiaoguos);
+            PlayerPrefs.SetFloat("tdpdqdj", Tdpdq.dengjis);
+            PlayerPrefs.SetFloat("tdpdqxg", Tdpdq.xiaoguos);
             PlayerPrefs.SetFloat("tdpgdqdj", Tdpgdq.dengjis);
             PlayerPrefs.SetFloat("tdpgdqxg", Tdpgdq.xiaoguos);
             PlayerPrefs.SetFloat("tkpdqdj", Tkpdq.dengjis);

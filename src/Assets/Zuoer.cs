@@ -10,6 +10,7 @@ public class Zuoer : MonoBehaviour
     void Start()
     {
         zuoerjiaodu = Quaternion.Euler(0f, 155f, 0f);
+        zetupian = GetComponent<Image>();
     }
     public void Ze()
     {

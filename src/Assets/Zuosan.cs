@@ -15,6 +15,7 @@ public class Zuosan : MonoBehaviour
     public void Zuosanff()
     {
         zongzhiyuan.jiaodu = zuosanjiaodu;
+        Paojiemian.Paojm.SetActive(true);
         zongzhiyuan.WEIZHI = youyi;
         Tiedanpao.weizhi = 3;
     }

@@ -5,6 +5,7 @@ public class Zybzjm : MonoBehaviour
     static public GameObject zishen;
     void Start()
     {
+        zishen = this.gameObject;
         zishen.SetActive(false);
     }
 

@@ -236,7 +236,7 @@ public class zongzhiyuan : MonoBehaviour
 
         ztx = dftxjc + qqtxjc + jxtxjc + zctxjc + wltxjc + yjstxjc + fdtxjc + yttxjc + ztstxjc;
 
-        Zhuanshixian.text = "" + Zuanshi;
+        Zhuanshixian.text = "" + Zs;
 
         if (shaoxue.hp > 0)
         {
@@ -266,11 +266,11 @@ public class zongzhiyuan : MonoBehaviour
         ytzgj = Zpgj * ytgjjc * Wlzz.wrjxgs;
         ztszgj = Zpgj * ztsgjjc * Wlzz.wrjxgs;
 
-        PlayerPrefs.SetFloat("zs", Zs);
+        PlayerPrefs.SetFloat("Zs", Zs);
 
 
         //金币模式只存金币
-        PlayerPrefs.SetFloat("money", Money);
+        PlayerPrefs.SetFloat("Money", Money);
 
         //炮弹经验池
         baoliepaotang.jncxsj = baoliepaotang.jncxsj + Sjgl.xiaoguos;

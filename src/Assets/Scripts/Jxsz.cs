@@ -15,6 +15,7 @@ public class Jxsz : MonoBehaviour
         if (czs < 1)
         {
             Instantiate(dufeng, weizhi.position, transform.rotation);
+            czs = 1;
             Destroy(Qqwrj.zishen);
             Destroy(Dfwrj.zishen);
             Destroy(Wrjzc.zishen);

@@ -118,8 +118,8 @@ public class Kqyx : MonoBehaviour
             Jjpxp.xiaoguos = PlayerPrefs.GetFloat("jjpxpxg", Jjpxp.xiaoguos);
             Dbpxp.dengjis = PlayerPrefs.GetFloat("dbpxpdj", Dbpxp.dengjis);
             Dbpxp.xiaoguos = PlayerPrefs.GetFloat("dbpxpxg", Dbpxp.xiaoguos);
-            Tdpdq.dengjis = PlayerPrefs.GetFloat("tkpdqdj", Tdpdq.dengjis);
-            Tdpdq.xiaoguos = PlayerPrefs.GetFloat("tkpdqxg", Tdpdq.xiaoguos);
+            Tdpdq.dengjis = PlayerPrefs.GetFloat("tdpdqdj", Tdpdq.dengjis);
+            Tdpdq.xiaoguos = PlayerPrefs.GetFloat("tdpdqxg", Tdpdq.xiaoguos);
             Tdpgdq.dengjis = PlayerPrefs.GetFloat("tdpgdqdj", Tdpgdq.dengjis);
             Tdpgdq.xiaoguos = PlayerPrefs.GetFloat("tdpgdqxg", Tdpgdq.xiaoguos);
             Tkpdq.dengjis = PlayerPrefs.GetFloat("tkpdqdj", Tkpdq.dengjis);

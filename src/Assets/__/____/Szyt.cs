@@ -15,6 +15,7 @@ public class Szyt : MonoBehaviour
 		if (czs < 1)
 		{
 			Instantiate(zhencha, weizhi.position, transform.rotation);
+			czs = 1;
 			Destroy(Qqwrj.zishen);
 			Destroy(Wrjjx.zishen);
 			Destroy(Wrjzc.zishen);

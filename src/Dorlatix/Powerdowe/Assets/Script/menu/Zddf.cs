@@ -22,7 +22,7 @@ public class Zddf : MonoBehaviour
     {
         // 子弹移动方向  
         this.transform.Translate(new Vector3(1,0,0)  * speed * Time.deltaTime);
-        damage = zongzhiyuan.Zpgj;
+        damage = zongzhiyuan.dfzgj;
         zishen = this.gameObject;
     }
     void OnTriggerEnter(Collider other)
