@@ -21,6 +21,7 @@ public class Host
         this.output = output;
         this.scene = scene;
         Engine.Load(scene.Values);
+        Wait(FrameTime); // the first frame comes before any input
     }
 
     public static void Main()
@@ -101,8 +102,8 @@ public class Host
         {
             output.WriteLine($"{name}: {(go.activeInHierarchy ? "active" : "hidden")} at {go.transform.position}");
             Component script = go.GetComponents<Component>().First(c => c.GetType() == type);
-            foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(Text)))
-                output.WriteLine($"  {f.Name}: {((Text)f.GetValue(script))?.text}");
+            foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(Text) || f.FieldType == typeof(Image)))
+                output.WriteLine($"  {f.Name}: {Format(f.GetValue(script))}");
         }
         foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Static))
             output.WriteLine($"  {name}.{f.Name} = {Format(f.GetValue(null))}");
@@ -114,7 +115,7 @@ public class Host
         UnityEngine.Object o when o == null => "destroyed",
         GameObject go => go.name + (go.activeInHierarchy ? " (active)" : " (hidden)"),
         Text text => "\"" + text.text + "\"",
-        Image image => "image " + (image.sprite == null ? "none" : image.sprite.name),
+        Image image => $"image {(image.sprite == null ? "none" : image.sprite.name)}, filled {image.fillAmount.ToString(CultureInfo.InvariantCulture)}",
         IFormattable f => f.ToString(null, CultureInfo.InvariantCulture),
         _ => value.ToString(),
     };

@@ -43,6 +43,7 @@ public class Qpqsjn:MonoBehaviour
                 yunxing = false;
                 zishen.fillAmount = 0;
                 s=1;
+                time2 = 0;
             }
         }
     }

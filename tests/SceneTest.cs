@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 
@@ -20,23 +21,47 @@ public abstract class SceneTest : IDisposable
     protected SceneTest()
     {
         Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
+        PutStaticsBack();
+    }
+
+    // a saved game, in the PlayerPrefs file that the next run reads
+    protected static void Saved(params (string key, object value)[] values)
+    {
+        foreach (var (key, value) in values)
+            if (value is int i)
+                PlayerPrefs.SetInt(key, i);
+            else
+                PlayerPrefs.SetFloat(key, Convert.ToSingle(value));
+        PlayerPrefs.Save();
     }
 
     // a new run: the statics as at start, PlayerPrefs read again from the file, and a new scene
     protected void Load(Action<Dictionary<string, GameObject>> beforeLoad = null)
     {
-        foreach (Type t in typeof(zongzhiyuan).Assembly.GetTypes().Concat(typeof(Engine).Assembly.GetTypes()))
-        {
-            FieldInfo[] statics = t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            if (t.ContainsGenericParameters || statics.Any(f => f.IsInitOnly))
-                continue;
-            foreach (FieldInfo f in statics.Where(f => !f.IsLiteral))
-                f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-            t.TypeInitializer?.Invoke(null, null);
-        }
+        PutStaticsBack();
         scene = Scene.Build();
         beforeLoad?.Invoke(scene);
         host = new Host(output, scene);
+    }
+
+    static Dictionary<FieldInfo, object> initial;
+
+    // the statics as they were before any game code ran in this process
+    static void PutStaticsBack()
+    {
+        if (initial == null)
+        {
+            initial = new Dictionary<FieldInfo, object>();
+            foreach (Type t in typeof(zongzhiyuan).Assembly.GetTypes().Concat(typeof(Engine).Assembly.GetTypes()).Where(t => !t.ContainsGenericParameters))
+            {
+                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (!f.IsLiteral && !f.IsInitOnly)
+                        initial[f] = f.GetValue(null);
+            }
+        }
+        foreach (var (field, value) in initial)
+            field.SetValue(null, value);
     }
 
     protected void Play(params string[] lines)

@@ -65,6 +65,7 @@ public class Hysxjn : MonoBehaviour
                 zishentupian.fillAmount = 0;
                 yunxing = false;
                 s = 1;
+                time2 = 0;
             }
         }
 

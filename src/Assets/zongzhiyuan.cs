@@ -266,11 +266,11 @@ public class zongzhiyuan : MonoBehaviour
         ytzgj = Zpgj * ytgjjc * Wlzz.wrjxgs;
         ztszgj = Zpgj * ztsgjjc * Wlzz.wrjxgs;
 
-        PlayerPrefs.SetFloat("Zs", Zs);
+        PlayerPrefs.SetFloat("zs", Zs);
 
 
         //金币模式只存金币
-        PlayerPrefs.SetFloat("Money", Money);
+        PlayerPrefs.SetFloat("money", Money);
 
         //炮弹经验池
         baoliepaotang.jncxsj = baoliepaotang.jncxsj + Sjgl.xiaoguos;

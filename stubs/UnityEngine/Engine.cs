@@ -15,12 +15,15 @@ namespace UnityEngine
         class Routine { public MonoBehaviour owner; public IEnumerator steps; public double resume; public long frame; }
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
+        static readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
+        static readonly List<Collider> colliders = new List<Collider>();
         static readonly List<Invocation> invocations = new List<Invocation>();
         static readonly List<Routine> routines = new List<Routine>();
         static readonly List<(GameObject obj, double at)> timedDestroys = new List<(GameObject, double)>();
         static readonly List<GameObject> doomed = new List<GameObject>();
         static HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static Dictionary<Collider, Vector3> lastPositions = new Dictionary<Collider, Vector3>();
+        static readonly Dictionary<(Type, string, int), MethodInfo> messages = new Dictionary<(Type, string, int), MethodInfo>();
         internal static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         internal static bool mouseDown;
         static double time;
@@ -35,19 +38,17 @@ namespace UnityEngine
 
         public static void Load(IEnumerable<GameObject> roots)
         {
-            objects.Clear(); invocations.Clear(); routines.Clear(); timedDestroys.Clear(); doomed.Clear();
-            touching.Clear(); lastPositions.Clear(); axes.Clear();
+            objects.Clear(); scripts.Clear(); colliders.Clear(); invocations.Clear(); routines.Clear();
+            timedDestroys.Clear(); doomed.Clear(); touching.Clear(); lastPositions.Clear(); axes.Clear();
             mouseDown = false; time = 0; frame = 0; ScriptErrors = 0;
             var loaded = new List<GameObject>();
             foreach (GameObject root in roots)
                 Collect(root, loaded);
-            foreach (GameObject go in loaded)
-                go.inScene = true;
-            objects.AddRange(loaded);
+            Enter(loaded);
             foreach (GameObject go in loaded)
                 Awake(go);
-            foreach (GameObject go in loaded)
-                Start(go);
+            foreach (MonoBehaviour mb in scripts.ToArray())
+                Start(mb);
         }
 
         public static void Frame(float seconds)
@@ -55,14 +56,12 @@ namespace UnityEngine
             Time.deltaTime = seconds;
             time += seconds;
             frame++;
-            GameObject[] now = objects.ToArray();
-            foreach (GameObject go in now)
-                Start(go);
-            foreach (GameObject go in now)
-                if (!go.destroyed && go.activeInHierarchy)
-                    foreach (MonoBehaviour mb in Scripts(go))
-                        if (mb.started)
-                            Send(mb, "Update");
+            MonoBehaviour[] now = scripts.ToArray();
+            foreach (MonoBehaviour mb in now)
+                Start(mb);
+            foreach (MonoBehaviour mb in now)
+                if (mb.started && Live(mb.gameObject))
+                    Send(mb, "Update");
             RunInvocations();
             RunRoutines();
             CheckTriggers();
@@ -83,11 +82,41 @@ namespace UnityEngine
                 Collect(child.gameObject, into);
         }
 
+        static void Enter(List<GameObject> tree)
+        {
+            foreach (GameObject go in tree)
+            {
+                go.inScene = true;
+                objects.Add(go);
+                foreach (Component c in go.components)
+                    Enter(c);
+            }
+        }
+
+        static void Enter(Component c)
+        {
+            if (c is MonoBehaviour mb)
+                scripts.Add(mb);
+            else if (c is Collider collider)
+                colliders.Add(collider);
+        }
+
+        internal static void Added(Component c)
+        {
+            if (c.gameObject.inScene)
+            {
+                Enter(c);
+                Awake(c.gameObject);
+            }
+        }
+
+        static bool Live(GameObject go) => !go.destroyed && go.activeInHierarchy;
+
         static IEnumerable<MonoBehaviour> Scripts(GameObject go) => go.components.OfType<MonoBehaviour>().ToArray();
 
         static void Awake(GameObject go)
         {
-            if (go.inScene && !go.destroyed && go.activeInHierarchy)
+            if (go.inScene && Live(go))
                 foreach (MonoBehaviour mb in Scripts(go))
                     if (!mb.awoken)
                     {
@@ -97,15 +126,13 @@ namespace UnityEngine
         }
 
         // Start runs once, before the first Update, and only while the object is active
-        static void Start(GameObject go)
+        static void Start(MonoBehaviour mb)
         {
-            if (!go.destroyed && go.activeInHierarchy)
-                foreach (MonoBehaviour mb in Scripts(go))
-                    if (mb.awoken && !mb.started && go.activeInHierarchy)
-                    {
-                        mb.started = true;
-                        Send(mb, "Start");
-                    }
+            if (mb.awoken && !mb.started && Live(mb.gameObject))
+            {
+                mb.started = true;
+                Send(mb, "Start");
+            }
         }
 
         internal static void Activated(GameObject go)
@@ -121,10 +148,13 @@ namespace UnityEngine
         // messages are found by name, whatever their access
         internal static void Send(MonoBehaviour mb, string message, params object[] args)
         {
-            MethodInfo method = null;
-            for (Type t = mb.GetType(); method == null && t != typeof(MonoBehaviour); t = t.BaseType)
-                method = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .FirstOrDefault(m => m.Name == message && m.GetParameters().Length == args.Length);
+            if (!messages.TryGetValue((mb.GetType(), message, args.Length), out MethodInfo method))
+            {
+                for (Type t = mb.GetType(); method == null && t != typeof(MonoBehaviour); t = t.BaseType)
+                    method = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                        .FirstOrDefault(m => m.Name == message && m.GetParameters().Length == args.Length);
+                messages[(mb.GetType(), message, args.Length)] = method;
+            }
             if (method == null)
                 return;
             try
@@ -147,9 +177,7 @@ namespace UnityEngine
         {
             var tree = new List<GameObject>();
             Collect(copy, tree);
-            foreach (GameObject go in tree)
-                go.inScene = true;
-            objects.AddRange(tree);
+            Enter(tree);
             foreach (GameObject go in tree)
                 Awake(go);
             return copy;
@@ -220,6 +248,8 @@ namespace UnityEngine
                 {
                     o.destroyed = true;
                     objects.Remove(o);
+                    scripts.RemoveAll(mb => mb.gameObject == o);
+                    colliders.RemoveAll(c => c.gameObject == o);
                 }
                 foreach (GameObject o in tree)
                     foreach (MonoBehaviour mb in Scripts(o))
@@ -289,15 +319,14 @@ namespace UnityEngine
         // a trigger first overlapping a plain collider, along the way it moved this frame
         static void CheckTriggers()
         {
-            Collider[] colliders = objects.Where(o => !o.destroyed && o.activeInHierarchy)
-                .SelectMany(o => o.components.OfType<Collider>()).ToArray();
+            Collider[] live = colliders.Where(c => Live(c.gameObject)).ToArray();
             var now = new HashSet<(Collider, Collider)>();
             var entered = new List<(Collider, Collider)>();
-            foreach (Collider trigger in colliders.Where(c => c.isTrigger))
+            foreach (Collider trigger in live.Where(c => c.isTrigger))
             {
                 Vector3 to = trigger.transform.position;
                 Vector3 from = lastPositions.TryGetValue(trigger, out Vector3 p) ? p : to;
-                foreach (Collider solid in colliders.Where(c => !c.isTrigger && c.gameObject != trigger.gameObject))
+                foreach (Collider solid in live.Where(c => !c.isTrigger && c.gameObject != trigger.gameObject))
                     if (DistanceToSegment(solid.transform.position, from, to) <= trigger.size + solid.size)
                     {
                         now.Add((trigger, solid));
@@ -306,7 +335,7 @@ namespace UnityEngine
                     }
             }
             touching = now;
-            lastPositions = colliders.ToDictionary(c => c, c => c.transform.position);
+            lastPositions = live.ToDictionary(c => c, c => c.transform.position);
             foreach (var (trigger, solid) in entered)
             {
                 foreach (MonoBehaviour mb in Scripts(trigger.gameObject))

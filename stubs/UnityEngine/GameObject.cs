@@ -46,7 +46,7 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(componentType);
             c.gameObject = this;
             components.Add(c);
-            Engine.Activated(this);
+            Engine.Added(c);
             return c;
         }
 

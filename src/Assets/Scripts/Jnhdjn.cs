@@ -48,6 +48,7 @@ public class Jnhdjn : MonoBehaviour
                 zishentupian.fillAmount = 0;
                 yunxing = false;
                 s = 1;
+                time2 = 0;
             }
 
         }
