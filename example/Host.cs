@@ -66,7 +66,7 @@ public class Host
         output.WriteLine("script exceptions: " + Engine.ScriptErrors);
     }
 
-    public void Wait(float seconds)
+    void Wait(float seconds)
     {
         for (int i = (int)Math.Round(seconds / FrameTime); i > 0; i--)
             Engine.Frame(FrameTime);
@@ -105,6 +105,8 @@ public class Host
             foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType == typeof(Text) || f.FieldType == typeof(Image)))
                 output.WriteLine($"  {f.Name}: {Format(f.GetValue(script))}");
         }
+        else
+            output.WriteLine(name + ": on prefabs only");
         foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Static))
             output.WriteLine($"  {name}.{f.Name} = {Format(f.GetValue(null))}");
     }

@@ -271,11 +271,6 @@ public class JobTests : SceneTest
         Assert.Equal("成长：200", Script<Ztsjj>().czs.text);
     }
 
-    static float TurretCards() => zongzhiyuan.tdpczs + zongzhiyuan.tdpgczs + zongzhiyuan.tkpczs + zongzhiyuan.tkpgczs + zongzhiyuan.jjpczs + zongzhiyuan.dbpczs;
-
-    static float DroneCards() => zongzhiyuan.dfczs + zongzhiyuan.qqczs + zongzhiyuan.jxczs + zongzhiyuan.zcczs + zongzhiyuan.wlczs
-        + zongzhiyuan.yjsczs + zongzhiyuan.fdczs + zongzhiyuan.ytczs + zongzhiyuan.ztsczs;
-
     [Fact]
     public void Job14_a_lottery_turns_100_diamonds_into_one_card_with_a_popup()
     {

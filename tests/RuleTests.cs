@@ -93,14 +93,10 @@ public class RuleTests : SceneTest
         Play("Kqyx.Kqyxan");
         for (int i = 1; i <= 20; i++)
         {
-            float turrets = zongzhiyuan.tdpczs + zongzhiyuan.tdpgczs + zongzhiyuan.tkpczs + zongzhiyuan.tkpgczs + zongzhiyuan.jjpczs + zongzhiyuan.dbpczs;
-            float drones = zongzhiyuan.dfczs + zongzhiyuan.qqczs + zongzhiyuan.jxczs + zongzhiyuan.zcczs + zongzhiyuan.wlczs
-                + zongzhiyuan.yjsczs + zongzhiyuan.fdczs + zongzhiyuan.ytczs + zongzhiyuan.ztsczs;
+            float turrets = TurretCards(), drones = DroneCards();
             Play("Ptcj.Cjpt", "Wrjcj.Wrjcjff");
             Assert.Equal(4000f - i * 200f, zongzhiyuan.Zs);
-            Assert.Equal(turrets + 1f, zongzhiyuan.tdpczs + zongzhiyuan.tdpgczs + zongzhiyuan.tkpczs + zongzhiyuan.tkpgczs + zongzhiyuan.jjpczs + zongzhiyuan.dbpczs);
-            Assert.Equal(drones + 1f, zongzhiyuan.dfczs + zongzhiyuan.qqczs + zongzhiyuan.jxczs + zongzhiyuan.zcczs + zongzhiyuan.wlczs
-                + zongzhiyuan.yjsczs + zongzhiyuan.fdczs + zongzhiyuan.ytczs + zongzhiyuan.ztsczs);
+            Assert.Equal((turrets + 1f, drones + 1f), (TurretCards(), DroneCards()));
         }
     }
 

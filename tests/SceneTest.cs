@@ -76,6 +76,12 @@ public abstract class SceneTest : IDisposable
 
     protected bool Shown(string name) => scene[name].activeInHierarchy;
 
+    protected static float TurretCards() => zongzhiyuan.tdpczs + zongzhiyuan.tdpgczs + zongzhiyuan.tkpczs + zongzhiyuan.tkpgczs
+        + zongzhiyuan.jjpczs + zongzhiyuan.dbpczs;
+
+    protected static float DroneCards() => zongzhiyuan.dfczs + zongzhiyuan.qqczs + zongzhiyuan.jxczs + zongzhiyuan.zcczs + zongzhiyuan.wlczs
+        + zongzhiyuan.yjsczs + zongzhiyuan.fdczs + zongzhiyuan.ytczs + zongzhiyuan.ztsczs;
+
     public void Dispose()
     {
         File.Delete(prefs);
