@@ -81,9 +81,10 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class RequireComponent : Attribute
     {
-        public RequireComponent(Type requiredComponent) => this.requiredComponent = requiredComponent;
-
-        public Type requiredComponent;
+        // the host gives every scene object an Image, the one component that src/ requires
+        public RequireComponent(Type requiredComponent)
+        {
+        }
     }
 }
 
