@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 // one short test per job of ../shared/jobs.md, played through the scene as a player would
