@@ -112,12 +112,10 @@ namespace UnityEngine
 
         static bool Live(GameObject go) => !go.destroyed && go.activeInHierarchy;
 
-        static IEnumerable<MonoBehaviour> Scripts(GameObject go) => go.components.OfType<MonoBehaviour>().ToArray();
-
         static void Awake(GameObject go)
         {
             if (go.inScene && Live(go))
-                foreach (MonoBehaviour mb in Scripts(go))
+                foreach (MonoBehaviour mb in go.GetComponents<MonoBehaviour>())
                     if (!mb.awoken)
                     {
                         mb.awoken = true;
@@ -178,8 +176,7 @@ namespace UnityEngine
             var tree = new List<GameObject>();
             Collect(copy, tree);
             Enter(tree);
-            foreach (GameObject go in tree)
-                Awake(go);
+            Activated(copy);
             return copy;
         }
 
@@ -225,7 +222,7 @@ namespace UnityEngine
         // Destroy(null) and destroying a prefab (not in the scene) do nothing
         internal static void Destroy(GameObject go, float t)
         {
-            if (go == null || !go.inScene || go.destroyed)
+            if (go == null || !go.inScene)
                 return;
             if (t > 0)
                 timedDestroys.Add((go, time + t));
@@ -252,12 +249,11 @@ namespace UnityEngine
                     colliders.RemoveAll(c => c.gameObject == o);
                 }
                 foreach (GameObject o in tree)
-                    foreach (MonoBehaviour mb in Scripts(o))
+                    foreach (MonoBehaviour mb in o.GetComponents<MonoBehaviour>())
                         if (mb.awoken)
                             Send(mb, "OnDestroy");
             }
             invocations.RemoveAll(i => i.owner.gameObject.destroyed);
-            routines.RemoveAll(r => r.owner.gameObject.destroyed);
         }
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float delay, float every) =>
@@ -268,7 +264,7 @@ namespace UnityEngine
         {
             while (true)
             {
-                Invocation next = invocations.Where(i => i.due <= time + 1e-6 && !i.owner.gameObject.destroyed)
+                Invocation next = invocations.Where(i => i.due <= time + 1e-6)
                     .OrderBy(i => i.due).FirstOrDefault();
                 if (next == null)
                     return;
@@ -338,9 +334,9 @@ namespace UnityEngine
             lastPositions = live.ToDictionary(c => c, c => c.transform.position);
             foreach (var (trigger, solid) in entered)
             {
-                foreach (MonoBehaviour mb in Scripts(trigger.gameObject))
+                foreach (MonoBehaviour mb in trigger.gameObject.GetComponents<MonoBehaviour>())
                     Send(mb, "OnTriggerEnter", solid);
-                foreach (MonoBehaviour mb in Scripts(solid.gameObject))
+                foreach (MonoBehaviour mb in solid.gameObject.GetComponents<MonoBehaviour>())
                     Send(mb, "OnTriggerEnter", trigger);
             }
         }
