@@ -313,10 +313,12 @@ public class JobTests : SceneTest
     public void Job16_learnt_skills_apply_their_effect_for_their_time_and_come_back_after_the_cooldown()
     {
         Saved(("Money", 1000000f));
-        Play("Kqyx.Kqyxan", "Blptsj.Blptsjan", "Fksj_an.Fksj_an1", "Qpsj_an.Qpqsan", "Hysxan.Hysxsj", "Jnhdsj.Jnhdansj", "Wlzzan.Wlzyansj");
+        string[] skills = { "baoliepaotang", "Fksjjn", "Qpqsjn", "Hysxjn", "Jnhdjn", "Wlzz" };
+        Play("Kqyx.Kqyxan");
+        Assert.DoesNotContain(skills, Shown);
+        Play("Blptsj.Blptsjan", "Fksj_an.Fksj_an1", "Qpsj_an.Qpqsan", "Hysxan.Hysxsj", "Jnhdsj.Jnhdansj", "Wlzzan.Wlzyansj");
         Assert.Equal(1000000f - 6 * 1000f, zongzhiyuan.Money);
-        foreach (string skill in new[] { "baoliepaotang", "Fksjjn", "Qpqsjn", "Hysxjn", "Jnhdjn", "Wlzz" })
-            Assert.True(Shown(skill), skill);
+        Assert.All(skills, skill => Assert.True(Shown(skill), skill));
 
         shaoxue.hp = 1e9f;
         Play("Jnhdjn.Jnhdsx", "wait 1.5");
@@ -353,6 +355,8 @@ public class JobTests : SceneTest
         Assert.Equal(2f, zongzhiyuan.jinqianbeishu);
         Assert.Equal("主炮攻击X2", Script<Jgzhili>().shuoming.text);
         Assert.Equal("LV:1", Script<Sjgl>().dengji.text);
+        Play("wait 2");
+        Assert.Equal((30.5f, 30.5f, 30.5f, 0.3f + 0.5f), (baoliepaotang.jncxsj, Qpqsjn.sj, Fksjjn.sj, Hysxjn.sj));
 
         Play("Tfgb.Tfgban");
         Assert.False(Shown("Tfjiemian"));
@@ -384,7 +388,7 @@ public class JobTests : SceneTest
     [Fact]
     public void Job19_reincarnation_trades_the_level_for_medals()
     {
-        Saved(("guanshus", 5));
+        Saved(("guanshus", 5), ("Money", 1000f));
         Play("Kqyx.Kqyxan", "tap", "wait 2.5");
         Assert.Equal(6f, shaoxue.guanshuyi);
         GameObject boss = shaoxue.zishen;
@@ -396,7 +400,7 @@ public class JobTests : SceneTest
         Assert.Equal("6", Script<Lunhui>().xzs.text);
 
         Play("Hd.Sh");
-        Assert.Equal(6f, zongzhiyuan.Xzs);
+        Assert.Equal((6f, 0f), (zongzhiyuan.Xzs, zongzhiyuan.Money));
         Assert.False(Shown("Lhjm"));
         Assert.True(boss == null);
         Play("wait 1");
@@ -425,7 +429,7 @@ public class JobTests : SceneTest
     [Fact]
     public void Job21_the_guide_shows_once_at_level_5_and_the_tutorial_turns_its_page()
     {
-        Saved(("guanshus", 5));
+        Saved(("guanshus", 5), ("Money", 1000f));
         Play("Kqyx.Kqyxan");
         Assert.False(Shown("Zybzjm"));
         Play("tap", "wait 2.5");

@@ -17,6 +17,7 @@ public class Fksjjn : MonoBehaviour
     void Start()
     {
         zishen = this.gameObject;
+        zishen.SetActive(false);
         zishentupian = GetComponent<Image>();
         Sprite sjblp = Resources.Load("Image/fk2", typeof(Sprite)) as Sprite;
         zishentupian.sprite = sjblp;

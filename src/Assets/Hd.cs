@@ -13,6 +13,7 @@ public class Hd : MonoBehaviour
     public void Sh()
     {
         zongzhiyuan.Xzs += Lhjm.hds;
+        zongzhiyuan.Zhuansheng();
         Lhjm.zishen.SetActive(false);
         EnemySpawner.guanshu = 1;
         Destroy(shaoxue.zishen);

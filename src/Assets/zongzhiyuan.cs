@@ -273,10 +273,10 @@ public class zongzhiyuan : MonoBehaviour
         PlayerPrefs.SetFloat("money", Money);
 
         //炮弹经验池
-        baoliepaotang.jncxsj = baoliepaotang.jncxsj + Sjgl.xiaoguos;
-        Qpqsjn.sj = Qpqsjn.sj + Sjgl.xiaoguos;
-        Fksjjn.sj = Fksjjn.sj + Sjgl.xiaoguos;
-        Hysxjn.sj = Hysxjn.sj + Sjgl.xiaoguos;
+        baoliepaotang.jncxsj = 30 + Sjgl.xiaoguos;
+        Qpqsjn.sj = 30 + Sjgl.xiaoguos;
+        Fksjjn.sj = 30 + Sjgl.xiaoguos;
+        Hysxjn.sj = 0.3f + Sjgl.xiaoguos;
         //展示炮解锁
         if (zy1 < 1 && shaoxue.guanshuyi >= 5)
         {
