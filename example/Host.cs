@@ -89,7 +89,7 @@ public class Host
 
     static Type ScriptType(string name) => typeof(zongzhiyuan).Assembly.GetType(name);
 
-    // A's object (active or not, position), the text of each of its Text fields, and A's public static fields
+    // A's object (active or not, position), each of its Text and Image fields, and A's public static fields
     void Show(string name)
     {
         Type type = ScriptType(name);

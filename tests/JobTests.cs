@@ -205,11 +205,6 @@ public class JobTests : SceneTest
         Assert.False(Shown("Jjjm"));
     }
 
-    static readonly (string key, object value)[] allDrones =
-    {
-        ("qqczs", 1f), ("jxczs", 1f), ("zcczs", 1f), ("wlczs", 1f), ("yjsczs", 1f), ("fdczs", 1f), ("ytczs", 1f), ("ztsczs", 1f),
-    };
-
     [Fact]
     public void Job11_the_drone_panel_shows_the_owned_drones_tabs()
     {
@@ -318,7 +313,8 @@ public class JobTests : SceneTest
         Assert.DoesNotContain(skills, Shown);
         Play("Blptsj.Blptsjan", "Fksj_an.Fksj_an1", "Qpsj_an.Qpqsan", "Hysxan.Hysxsj", "Jnhdsj.Jnhdansj", "Wlzzan.Wlzyansj");
         Assert.Equal(1000000f - 6 * 1000f, zongzhiyuan.Money);
-        Assert.All(skills, skill => Assert.True(Shown(skill), skill));
+        foreach (string skill in skills)
+            Assert.True(Shown(skill), skill);
 
         shaoxue.hp = 1e9f;
         Play("Jnhdjn.Jnhdsx", "wait 1.5");

@@ -174,7 +174,7 @@ public class RuleTests : SceneTest
     [Fact]
     public void A_drone_is_put_up_once_until_another_one_replaces_it()
     {
-        Saved(("qqczs", 1f), ("jxczs", 1f), ("zcczs", 1f), ("wlczs", 1f), ("yjsczs", 1f), ("fdczs", 1f), ("ytczs", 1f), ("ztsczs", 1f));
+        Saved(allDrones);
         Play("Kqyx.Kqyxan");
         GameObject previous = null;
         foreach (var (button, drone) in new (string, Func<GameObject>)[]

@@ -76,6 +76,12 @@ public abstract class SceneTest : IDisposable
 
     protected bool Shown(string name) => scene[name].activeInHierarchy;
 
+    // a card of every drone beyond the Df that the game starts with
+    protected static readonly (string key, object value)[] allDrones =
+    {
+        ("qqczs", 1f), ("jxczs", 1f), ("zcczs", 1f), ("wlczs", 1f), ("yjsczs", 1f), ("fdczs", 1f), ("ytczs", 1f), ("ztsczs", 1f),
+    };
+
     protected static float TurretCards() => zongzhiyuan.tdpczs + zongzhiyuan.tdpgczs + zongzhiyuan.tkpczs + zongzhiyuan.tkpgczs
         + zongzhiyuan.jjpczs + zongzhiyuan.dbpczs;
 

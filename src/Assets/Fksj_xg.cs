@@ -9,7 +9,7 @@ public class Fksjjn : MonoBehaviour
     public Image zishentupian;
     private float time2;
     private float time1 = 360;
-    public static float sj = 30;
+    public static float sj;
     public float s = 1;
     private bool yunxing;
     public static float jg;

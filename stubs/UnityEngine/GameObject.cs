@@ -57,9 +57,8 @@ namespace UnityEngine
         // calls the method of that name on every script of this object
         public void SendMessage(string methodName)
         {
-            foreach (Component c in components.ToArray())
-                if (c is MonoBehaviour mb)
-                    Engine.Send(mb, methodName);
+            foreach (MonoBehaviour mb in GetComponents<MonoBehaviour>())
+                Engine.Send(mb, methodName);
         }
     }
 }
