@@ -7,7 +7,7 @@ public class Tankepaozidan:MonoBehaviour
     private float jiange=6;
     void Start()
     {
-        InvokeRepeating("Fashezidan",0f,jiange);
+        Invoke("Fashezidan",0f);
         jiaodu = Quaternion.Euler(50,0,0);
     }
     void Update()
@@ -16,5 +16,6 @@ public class Tankepaozidan:MonoBehaviour
     void Fashezidan(){
         Instantiate(zidan,zidanweizhi.position,jiaodu);
         jiange=6-Lgjz.xiaoguoss-Tkpdq.xiaoguos;
+        Invoke("Fashezidan",jiange);
     }
 }

@@ -143,7 +143,9 @@ public class JobTests : SceneTest
     [Fact]
     public void Job08_each_turret_kind_takes_its_attack_off_the_boss()
     {
-        Saved(("tdpgczs", 1f), ("tkpczs", 1f), ("tkpgczs", 1f), ("jjpczs", 1f), ("dbpczs", 1f));
+        // the interval medals bring every kind down to a shot a second
+        Saved(("tdpgczs", 1f), ("tkpczs", 1f), ("tkpgczs", 1f), ("jjpczs", 1f), ("dbpczs", 1f),
+            ("tdpdqxg", 4f), ("tdpgdqxg", 4.5f), ("tkpdqxg", 5f), ("jjpdqxg", 6f), ("dbpdqxg", 3.8f));
         Play("Kqyx.Kqyxan");
         foreach (var (kind, attack) in new (string, Func<float>)[]
                  {
@@ -154,9 +156,8 @@ public class JobTests : SceneTest
         {
             Play("Zuosan.Zuosanff", "Bz.Dianji", kind + ".Chuangjiantiedan");
             shaoxue.hp = 100000f;
-            Play("wait 2");
-            Assert.Equal(100000f - attack(), shaoxue.hp);
-            Play("Xiazhen.Xz");
+            Play("wait 2.5", "Xiazhen.Xz", "wait 2");
+            Assert.Equal(100000f - 3 * attack(), shaoxue.hp);
         }
     }
 
@@ -181,6 +182,9 @@ public class JobTests : SceneTest
             Tkpgsjjm.tkpgdengjis, Jjpsjjm.jjpdengjis, Dbpsjjm.dbpdengjis });
         Assert.True(Shown("Dbpsjjm"));
         Assert.Equal("等级：2", Script<Dbpsjjm>().dbpdengji.text);
+        Dbpsjjm.dbpdengjis = 99;
+        Play("wait 0.02");
+        Assert.Equal("需要：1.5M金币", Script<Dbpsjjm>().suoxu.text);
 
         Play("Sjgb.Sjjmgb");
         Assert.False(Shown("Psjjm"));

@@ -148,7 +148,7 @@ public class RuleTests : SceneTest
     {
         Play();
         var hud = Script<zongzhiyuan>();
-        foreach (var (gold, shown) in new[] { (9999f, "9999"), (10000f, "10000"), (12345f, "12.345K"), (2500000f, "25M") })
+        foreach (var (gold, shown) in new[] { (9999f, "9999"), (10000f, "10000"), (12345f, "12.345K"), (2500000f, "2.5M") })
         {
             zongzhiyuan.Money = gold;
             Play("wait 0.02");

@@ -47,7 +47,7 @@ public class Dbpsjjm : MonoBehaviour
         }
         else if (1000000 <= zongzhiyuan.dbpsjq * 100 * (dbpdengjis + 1) && zongzhiyuan.dbpsjq * 100 * (dbpdengjis + 1) < 100000000)
         {
-            suoxu.text = "需要：" + zongzhiyuan.dbpsjq * 100 * (dbpdengjis + 1) / 100000 % 1000 + "M金币";
+            suoxu.text = "需要：" + zongzhiyuan.dbpsjq * 100 * (dbpdengjis + 1) / 1000000 % 1000 + "M金币";
         }
     }
 }

@@ -12,7 +12,7 @@ public class Dbpzdfs : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        InvokeRepeating("Fashezidan", 0, jiange);
+        Invoke("Fashezidan", 0);
         jiaodu = Quaternion.Euler(50, 0, 0);
     }
 
@@ -25,5 +25,6 @@ public class Dbpzdfs : MonoBehaviour
     {
         jiange = 4.8f - Lgjz.xiaoguoss - Dbpdq.xiaoguos;
         Instantiate(zidan, zidanweizhi.position, jiaodu);
+        Invoke("Fashezidan", jiange);
     }
 }

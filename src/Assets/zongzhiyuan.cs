@@ -163,7 +163,7 @@ public class zongzhiyuan : MonoBehaviour
         }
         else if (Money >= 1000000 && Money < 100000000)
         {
-            Moneyxian.text = "" + Money / 100000 % 10000 + "M";
+            Moneyxian.text = "" + Money / 1000000 % 10000 + "M";
         }
         else if (Money >= 100000000 && Money < 10000000000)
         {

@@ -11,7 +11,7 @@ namespace UnityEngine
 {
     public static class Engine
     {
-        class Invocation { public MonoBehaviour owner; public string method; public double due; public float every; }
+        class Invocation { public MonoBehaviour owner; public string method; public double due; public float every; public long from; }
         class Routine { public MonoBehaviour owner; public IEnumerator steps; public double resume; public long frame; }
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
@@ -257,17 +257,24 @@ namespace UnityEngine
         }
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float delay, float every) =>
-            invocations.Add(new Invocation { owner = owner, method = method, due = time + delay, every = every });
+            invocations.Add(new Invocation { owner = owner, method = method, due = time + delay, every = every, from = invoking ? frame + 1 : frame });
 
-        // Invoke runs on game time, in the order the calls fall due, and stops with its object
+        static bool invoking;
+
+        // Invoke runs on game time, in the order the calls fall due, and stops with its object;
+        // a call that an invoked method adds waits for the next frame
         static void RunInvocations()
         {
+            invoking = true;
             while (true)
             {
-                Invocation next = invocations.Where(i => i.due <= time + 1e-6)
+                Invocation next = invocations.Where(i => i.due <= time + 1e-6 && i.from <= frame)
                     .OrderBy(i => i.due).FirstOrDefault();
                 if (next == null)
+                {
+                    invoking = false;
                     return;
+                }
                 if (next.every > 0)
                     next.due += next.every;
                 else

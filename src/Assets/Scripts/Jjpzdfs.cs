@@ -12,7 +12,7 @@ public class Jjpzdfs : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        InvokeRepeating("Fashezidan", 0, jiange);
+        Invoke("Fashezidan", 0);
         jiaodu = Quaternion.Euler(50,0,0);
     }
 
@@ -28,5 +28,6 @@ public class Jjpzdfs : MonoBehaviour
     {
         jiange = 7f- Lgjz.xiaoguoss- Jjpdq.xiaoguos- Fksjjn.jg;
         Instantiate(zidan, zidanweizhi.position, jiaodu);
+        Invoke("Fashezidan", jiange);
     }
 }

@@ -9,7 +9,7 @@ public class Tdpgzd_fs : MonoBehaviour
 	// Start is called before the first frame update
 	void Start()
 	{
-		InvokeRepeating("Fashezidan", 0f, jiange);
+		Invoke("Fashezidan", 0f);
 		jiaodu = Quaternion.Euler(50f, 0f, 0f);
 	}
 
@@ -22,5 +22,6 @@ public class Tdpgzd_fs : MonoBehaviour
 	{
 		jiange = 5.5f - Lgjz.xiaoguoss - Tdpgdq.xiaoguos;
 		Instantiate(zidan, zidanweizhi.position, jiaodu);
+		Invoke("Fashezidan", jiange);
 	}
 }

@@ -8,7 +8,7 @@ public class Tdpgzdfs : MonoBehaviour
 	// Start is called before the first frame update
 	void Start()
 	{
-		InvokeRepeating("Fashezidan", 0f, jiange);
+		Invoke("Fashezidan", 0f);
 	}
 
 	// Update is called once per frame
@@ -21,5 +21,6 @@ public class Tdpgzdfs : MonoBehaviour
 		Instantiate(zidan, zidanweizhi.position, zidanweizhi.rotation);
 
 		jiange = 5.5f - Lgjz.xiaoguoss;
+		Invoke("Fashezidan", jiange);
 	}
 }

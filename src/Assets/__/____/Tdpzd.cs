@@ -8,7 +8,7 @@ public class Tdpzd : MonoBehaviour
 	// Start is called before the first frame update
 	void Start()
 	{
-		InvokeRepeating("Fashezidan", 0f, jiange);
+		Invoke("Fashezidan", 0f);
 	}
 
 	// Update is called once per frame
@@ -21,5 +21,6 @@ public class Tdpzd : MonoBehaviour
 		Instantiate(zidan, zidanweizhi.position, zidanweizhi.rotation);
 
 		jiange = 5f-Lgjz.xiaoguoss- Tdpdq.xiaoguos;
+		Invoke("Fashezidan", jiange);
 	}
 }
