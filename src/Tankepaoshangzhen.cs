@@ -24,38 +24,34 @@ public class Tankepaoshangzhen : MonoBehaviour
 
     public void Chuangjiantiedan() //创建炮塔
     {
-        Zuoyi.zuoyiwuti=prefab.gameObject;
+        Zuoyi.zuoyiwuti=prefab;
         if(tkps<1)
         {
             if (zongzhiyuan.tkpczs > 0 && Tiedanpao.weizhi == 1 && tkps < 1 && zongzhiyuan.zy < 1)    //当满足条件时生成炮塔并出现透明槽位
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite image = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
-                Zuoyi.zytupian.sprite = image;
+                Zuoyi.zytupian.sprite = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
                 tkps=1;
                 zongzhiyuan.zy=1;
             }
             else if (zongzhiyuan.tkpczs > 0 && Tiedanpao.weizhi == 2 && tkps < 1 && zongzhiyuan.yy < 1)
             {
                Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite image = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
-                Zuoer.zetupian.sprite = image;
+                Zuoer.zetupian.sprite = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
                 tkps=1;
                 zongzhiyuan.yy=1;
             }
             else if (zongzhiyuan.tkpczs > 0 && Tiedanpao.weizhi == 3 && tkps < 1 && zongzhiyuan.ze < 1)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite image = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = image;
+                Zuosan.zstupian.sprite = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
                 tkps=1;
                 zongzhiyuan.ze=1;
             }
             else if (zongzhiyuan.tkpczs > 0 && Tiedanpao.weizhi == 4 && tkps < 1 && zongzhiyuan.ye < 1)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite image = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = image;
+                Zuosi.zstupian.sprite = Resources.Load("Image/tankepao", typeof(Sprite)) as Sprite;
                 tkps=1;
                 zongzhiyuan.ye=1;
             }

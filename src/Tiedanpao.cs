@@ -31,7 +31,7 @@ public class Tiedanpao : MonoBehaviour
     //生成铁弹炮
     public void Chuangjiantiedan()
     {
-        Zuoyi.zuoyiwuti = prefab.gameObject;       //默认物体
+        Zuoyi.zuoyiwuti = prefab;       //默认物体
 
         if (tdps < 1)                  //可生成铁弹炮数
         {
@@ -39,8 +39,7 @@ public class Tiedanpao : MonoBehaviour
             if (zongzhiyuan.tdpczs > 0 && weizhi == 1 && tdps < 1 && zongzhiyuan.zy < 1)  
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);           //默认位置，方向
-                Sprite floorImage = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;//建筑样式
-                Zuoyi.zytupian.sprite = floorImage;                                             //建筑样式
+                Zuoyi.zytupian.sprite = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;//建筑样式
 
                 tdps = 1;
                 zongzhiyuan.zy = 1;  //已这设为1
@@ -50,8 +49,7 @@ public class Tiedanpao : MonoBehaviour
             else if (zongzhiyuan.tdpczs > 0 && weizhi == 2 && tdps < 1 && zongzhiyuan.yy < 1) 
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);  //默认位置，方向
-                Sprite floorImage = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;//建筑样式
-                Zuoer.zetupian.sprite = floorImage;    //建筑样式
+                Zuoer.zetupian.sprite = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;    //建筑样式
 
                 tdps = 1;
                 zongzhiyuan.yy = 1; //已这设为1
@@ -61,8 +59,7 @@ public class Tiedanpao : MonoBehaviour
              else if (zongzhiyuan.tdpczs > 0 && weizhi == 3 && tdps < 1 && zongzhiyuan.ze < 1)
               {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite floorImage = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = floorImage;
+                Zuosan.zstupian.sprite = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;
 
                 tdps = 1;
                 zongzhiyuan.ze = 1;
@@ -71,8 +68,7 @@ public class Tiedanpao : MonoBehaviour
             else if (zongzhiyuan.tdpczs > 0 && weizhi == 4 && tdps < 1 && zongzhiyuan.ye < 1)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite floorImage = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = floorImage;
+                Zuosi.zstupian.sprite = Resources.Load("Image/tiedanpao", typeof(Sprite)) as Sprite;
 
                 tdps = 1;
                 zongzhiyuan.ye = 1;

@@ -32,7 +32,7 @@ public class Tiedanpaogai : MonoBehaviour {
     //生成铁弹炮改
     public void Chuangjiantiedan()
     {
-        Zuoyi.zuoyiwuti = prefab.gameObject;
+        Zuoyi.zuoyiwuti = prefab;
 
         if (tdpgs < 1)                     //可生成铁弹炮改数
         {
@@ -40,8 +40,7 @@ public class Tiedanpaogai : MonoBehaviour {
             if (zongzhiyuan.tdpgczs > 0 && Tiedanpao.weizhi == 1 && tdpgs < 1 && zongzhiyuan.zy < 1)   
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);           //默认位置，方向
-                Sprite floorImage = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;//建筑样式
-                Zuoyi.zytupian.sprite = floorImage;                                             //建筑样式
+                Zuoyi.zytupian.sprite = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;//建筑样式
 
                 tdpgs = 1;
                 zongzhiyuan.zy = 1;  //已这设为1
@@ -51,8 +50,7 @@ public class Tiedanpaogai : MonoBehaviour {
             else if (zongzhiyuan.tdpgczs > 0 && Tiedanpao.weizhi == 2 && tdpgs < 1 && zongzhiyuan.yy < 1) 
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);   //默认位置，方向
-                Sprite floorImage = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;//建筑样式
-                Zuoer.zetupian.sprite = floorImage;    //建筑样式
+                Zuoer.zetupian.sprite = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;    //建筑样式
 
                 tdpgs = 1;
                 zongzhiyuan.yy = 1;  //已这设为1
@@ -62,8 +60,7 @@ public class Tiedanpaogai : MonoBehaviour {
              else if (zongzhiyuan.tdpgczs > 0 && Tiedanpao.weizhi == 3 && tdpgs < 1 && zongzhiyuan.ze < 1)
               {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite floorImage = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = floorImage;
+                Zuosan.zstupian.sprite = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;
 
                 tdpgs = 1;
                 zongzhiyuan.ze = 1;
@@ -72,8 +69,7 @@ public class Tiedanpaogai : MonoBehaviour {
             else if (zongzhiyuan.tdpgczs > 0 && Tiedanpao.weizhi == 4 && tdpgs < 1 && zongzhiyuan.ye < 1)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite floorImage = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = floorImage;
+                Zuosi.zstupian.sprite = Resources.Load("Image/tiedanpaogai", typeof(Sprite)) as Sprite;
 
                 tdpgs = 1;
                 zongzhiyuan.ye = 1;

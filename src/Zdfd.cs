@@ -23,7 +23,7 @@ public class Zdfd : MonoBehaviour
         // 子弹移动方向  
         this.transform.Translate(new Vector3(-1, 0, 0) * speed * Time.deltaTime);
         damage = zongzhiyuan.fdzgj;
-        zishen = this.gameObject; ;
+        zishen = this.gameObject;
     }
     void OnTriggerEnter(Collider other)
     {

@@ -13,8 +13,7 @@ public class Blzstupian : MonoBehaviour
     void Start()
     {
         zishen = GetComponent<Image>();
-        Sprite tp = Resources.Load("Image/bl2", typeof(Sprite)) as Sprite;
-        zishen.sprite = tp;
+        zishen.sprite = Resources.Load("Image/bl2", typeof(Sprite)) as Sprite;
 
 
     }

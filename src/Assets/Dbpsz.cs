@@ -26,7 +26,7 @@ public class Dbpsz : MonoBehaviour
 
     public void Chuangjiantiedan()
     {
-        Zuoyi.zuoyiwuti = prefab.gameObject;
+        Zuoyi.zuoyiwuti = prefab;
         if (dbps < 1)
         {
             if (zongzhiyuan.dbpczs > 0 && Tiedanpao.weizhi == 1 && dbps < 1 && zongzhiyuan.zy < 1)
@@ -34,8 +34,7 @@ public class Dbpsz : MonoBehaviour
                 //位置1的话创建预制体
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
                 //被创建之后图片会变为
-                Sprite tpdr=Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
-                Zuoyi.zytupian.sprite = tpdr;
+                Zuoyi.zytupian.sprite = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
                 //生成了后置为1，不然会一直召唤
                 dbps = 1;
                 zongzhiyuan.zy = 1;
@@ -44,8 +43,7 @@ public class Dbpsz : MonoBehaviour
             {
                 //坐标2依此类推
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite tpder = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
-                Zuoer.zetupian.sprite = tpder;
+                Zuoer.zetupian.sprite = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
                 dbps = 1;
                 zongzhiyuan.yy = 1;
 
@@ -54,8 +52,7 @@ public class Dbpsz : MonoBehaviour
             {
                 //坐标3
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite tdsan = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = tdsan;
+                Zuosan.zstupian.sprite = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
                 dbps = 1;
                 zongzhiyuan.ze = 1;
 
@@ -64,8 +61,7 @@ public class Dbpsz : MonoBehaviour
             {
                 //坐标4
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
-                Sprite tdsi = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = tdsi;
+                Zuosi.zstupian.sprite = Resources.Load("Image/diaobaopao", typeof(Sprite)) as Sprite;
                 dbps = 1;
                 zongzhiyuan.ye = 1;
             }

@@ -19,8 +19,7 @@ public class Fksjjn : MonoBehaviour
         zishen = this.gameObject;
         zishen.SetActive(false);
         zishentupian = GetComponent<Image>();
-        Sprite sjblp = Resources.Load("Image/fk2", typeof(Sprite)) as Sprite;
-        zishentupian.sprite = sjblp;
+        zishentupian.sprite = Resources.Load("Image/fk2", typeof(Sprite)) as Sprite;
         zishentupian.fillAmount = 0;//初始化
     }
     public void Fksja_n()

@@ -44,7 +44,7 @@ public class Hysxjn : MonoBehaviour
     }
     private void xiaoshi()
     {
-        Destroy(dapao.gameObject);    //回源分身消失
+        Destroy(dapao);    //回源分身消失
 
     }
 

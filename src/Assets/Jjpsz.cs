@@ -32,7 +32,7 @@ public class Jjpsz : MonoBehaviour
 
     public void Chuangjiantiedan()
     {
-        Zuoyi.zuoyiwuti = prefab.gameObject;   //将所选士官子弹传到左一ai里
+        Zuoyi.zuoyiwuti = prefab;   //将所选士官子弹传到左一ai里
         //生成子弹方法
         if (jjps < 1)    //不是使用中状态的话
         {
@@ -41,8 +41,7 @@ public class Jjpsz : MonoBehaviour
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
                 //将士官自己的子弹替换为当前正在使用的士官子弹图片
-                Sprite ss = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
-                Zuoyi.zytupian.sprite = ss;
+                Zuoyi.zytupian.sprite = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
 
                 jjps = 1;  //生成定时器1秒
                 zongzhiyuan.zy = 1;    //标记定时器
@@ -52,8 +51,7 @@ public class Jjpsz : MonoBehaviour
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
                 //将士官自己的子弹替换为当前正在使用的士官子弹图片
-                Sprite ss = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
-                Zuoer.zetupian.sprite = ss;
+                Zuoer.zetupian.sprite = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
 
                 jjps = 1;  //生成定时器1秒
                 zongzhiyuan.yy = 1;    //标记定时器
@@ -62,8 +60,7 @@ public class Jjpsz : MonoBehaviour
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
                 //将士官自己的子弹替换为当前正在使用的士官子弹图片
-                Sprite ss = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = ss;
+                Zuosan.zstupian.sprite = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
 
                 jjps = 1;  //生成定时器1秒
                 zongzhiyuan.ze = 1;    //标记定时器
@@ -72,8 +69,7 @@ public class Jjpsz : MonoBehaviour
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);
                 //将士官自己的子弹替换为当前正在使用的士官子弹图片
-                Sprite ss = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = ss;
+                Zuosi.zstupian.sprite = Resources.Load("Image/junjianpao", typeof(Sprite)) as Sprite;
 
                 jjps = 1;  //生成定时器1秒
                 zongzhiyuan.ye = 1;    //标记定时器

@@ -20,8 +20,7 @@ public class baoliepaotang : MonoBehaviour
         zstupian = GetComponent<Image>();
         zishen = this.gameObject;
         this.gameObject.SetActive(false);
-        Sprite sjblp = Resources.Load("Image/bl2", typeof(Sprite)) as Sprite;
-        zstupian.sprite = sjblp;
+        zstupian.sprite = Resources.Load("Image/bl2", typeof(Sprite)) as Sprite;
         zstupian.fillAmount = 0;//初始化
         
     }

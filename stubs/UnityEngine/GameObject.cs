@@ -17,7 +17,6 @@ namespace UnityEngine
             AddComponent(typeof(Transform));
         }
 
-        public GameObject gameObject => this;
         public Transform transform => (Transform)components[0];
         public bool activeSelf => active;
         public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);

@@ -24,38 +24,34 @@ public class Tkpgsz : MonoBehaviour
     public void Chuangjiantiedan()
     {
 
-        Zuoyi.zuoyiwuti = prefab.gameObject;//左一预制体
+        Zuoyi.zuoyiwuti = prefab;//左一预制体
         if (tkpgs<1)
         {
             if (zongzhiyuan.tkpgczs>0f && Tiedanpao.weizhi == 1 && tkpgs < 1 && zongzhiyuan.zy < 1f)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position,zongzhiyuan.jiaodu);//游戏物体
-                Sprite image = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
-                Zuoyi.zytupian.sprite = image;
+                Zuoyi.zytupian.sprite = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
                 tkpgs = 1;
                 zongzhiyuan.zy = 1f;
             }
             else if (zongzhiyuan.tkpgczs > 0f && Tiedanpao.weizhi == 2 && tkpgs < 1 && zongzhiyuan.yy < 1f)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);//游戏物体
-                Sprite image = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
-                Zuoer.zetupian.sprite = image;
+                Zuoer.zetupian.sprite = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
                 tkpgs = 1;
                 zongzhiyuan.yy = 1f;
             }
             else if (zongzhiyuan.tkpgczs > 0f && Tiedanpao.weizhi == 3 && tkpgs < 1 && zongzhiyuan.ze < 1f)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);//游戏物体
-                Sprite image = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
-                Zuosan.zstupian.sprite = image;
+                Zuosan.zstupian.sprite = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
                 tkpgs = 1;
                 zongzhiyuan.ze = 1f;
             }
             else if (zongzhiyuan.tkpgczs > 0f && Tiedanpao.weizhi == 4 && tkpgs < 1 && zongzhiyuan.ye < 1f)
             {
                 Instantiate(prefab, zongzhiyuan.WEIZHI.position, zongzhiyuan.jiaodu);//游戏物体
-                Sprite image = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
-                Zuosi.zstupian.sprite = image;
+                Zuosi.zstupian.sprite = Resources.Load("Image/tankepaogai", typeof(Sprite)) as Sprite;
                 tkpgs = 1;
                 zongzhiyuan.ye = 1f;
             }
