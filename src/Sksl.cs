@@ -23,7 +23,7 @@ public class Sksl : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        jineng.text = string.Empty + zongzhiyuan.jinengxuqius;
+        jineng.text = "" + zongzhiyuan.jinengxuqius;
         dengji.text = "LV:" + dengjis;
         shuoming.text = "所有技能冷却时间减" + xiaoguos + "秒";
     }

@@ -33,7 +33,7 @@ public class Tdpdq : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "铁弹炮攻击间隔减少" + xiaoguos + "秒";
     }

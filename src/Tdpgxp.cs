@@ -33,7 +33,7 @@ public class Tdpgxp : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "铁弹炮改攻击力X" + xiaoguos;
     }

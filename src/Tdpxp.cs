@@ -33,7 +33,7 @@ public class Tdpxp : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "铁弹炮攻击力X" + xiaoguos;
     }

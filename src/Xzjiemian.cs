@@ -17,9 +17,9 @@ public class Xzjiemian : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        xzs.text = string.Empty+zongzhiyuan.Xzs;
+        xzs.text = "" + zongzhiyuan.Xzs;
         zishen = this.gameObject;
-        xqs.text = string.Empty+Xzcq.xzs;
+        xqs.text = "" + Xzcq.xzs;
         if (wxdns>0)
         {
             Wxdnzs.zishen.SetActive(true);

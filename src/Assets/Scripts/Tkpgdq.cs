@@ -27,7 +27,7 @@ public class Tkpgdq : MonoBehaviour
 
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "坦克炮改攻击间隔减少" + xiaoguos + "秒";
     }

@@ -27,7 +27,7 @@ public class Tkpgxp : MonoBehaviour
 
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "坦克炮攻击力X"+xiaoguos;
     }

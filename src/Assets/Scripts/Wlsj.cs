@@ -17,7 +17,7 @@ public class Wlsj : MonoBehaviour
     void Update()
     {
         dengji.text = "LV:" + dengjis;
-        jinqian.text = string.Empty+ jinqians;
+        jinqian.text = "" + jinqians;
         xiaoguo.text = "三十秒内，无人机攻击X"+xiaoguos+"倍";
     }
 }

@@ -27,7 +27,7 @@ public class Wxdn : MonoBehaviour
 
     void Update()
     {
-        xuqiu.text = string.Empty + xuqius;
+        xuqiu.text = "" + xuqius;
         dengji.text = "LV:" + dengjis;
         xiaoguo.text = "轮回获得的勋章X" + xiaoguos;
     }
