@@ -27,8 +27,8 @@ public class Hysxan : MonoBehaviour
             dengjis++;   //进阶数上升
             xiaoguos++;   //持续时间上升
             jinqians = jinqians * 2;   //所需金钱上升
-            Hysxjn.zhishen.SetActive(true);
-            Hytuoiian.zisheng.SetActive(true);
+            Hysxjn.zishen.SetActive(true);
+            Hytuoiian.zishen.SetActive(true);
         }
     }
 

@@ -7,7 +7,7 @@ public class Hysxjn : MonoBehaviour
     public static float time2;
     public static Image zishentupian;
     public static float time1 = 360;
-    public static GameObject zhishen;
+    public static GameObject zishen;
     public Transform weizhi;
     public static float sj = 0.3f;
     public GameObject dapao;
@@ -19,8 +19,8 @@ public class Hysxjn : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        zhishen = this.gameObject;
-        zhishen.SetActive(false);
+        zishen = this.gameObject;
+        zishen.SetActive(false);
         zishentupian = this.GetComponent<Image>();
         zishentupian.sprite = Resources.Load("Image/hy2", typeof(Sprite)) as Sprite;
         zishentupian.fillAmount = 0;
@@ -34,7 +34,7 @@ public class Hysxjn : MonoBehaviour
 
             yunxing = true;
             s = 0;             //可以施放技能次数                                                               
-            zhishen.SetActive(true);
+            zishen.SetActive(true);
             //生成主炮分身
             Instantiate(dapao, weizhi.position, this.transform.rotation);
             Invoke("xiaoshi", sj);     //分身消失时间

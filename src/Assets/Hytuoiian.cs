@@ -3,17 +3,17 @@ using UnityEngine.Sprites;
 
 public class Hytuoiian : MonoBehaviour
 {
-    public static GameObject zisheng;
+    public static GameObject zishen;
     // Start is called before the first frame update
     void Start()
     {
-        zisheng = this.gameObject;
-        zisheng.SetActive(false);
+        zishen = this.gameObject;
+        zishen.SetActive(false);
     }
 
     // Update is called once per frame
     void Update()
     {
-        zisheng = this.gameObject;
+        zishen = this.gameObject;
     }
 }
