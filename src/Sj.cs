@@ -9,9 +9,9 @@ public class Sj : MonoBehaviour
 	}
 	public void Sjff()
 	{
-		if (zongzhiyuan.Money >= zongzhiyuan.tdpsjq*2f*Tdpsjjm.tdpdengjis)
+		if (zongzhiyuan.Money >= zongzhiyuan.tdpsjq*2f*(Tdpsjjm.tdpdengjis+1))
 		{
-			zongzhiyuan.Money -= zongzhiyuan.tdpsjq*2f*Tdpsjjm.tdpdengjis;
+			zongzhiyuan.Money -= zongzhiyuan.tdpsjq*2f*(Tdpsjjm.tdpdengjis+1);
 			Tdpsjjm.tdpdengjis++;
 		}
 	}

@@ -9,9 +9,9 @@ public class Tdpgsj : MonoBehaviour
 	}
 	public void Tdpgsjff()
 	{
-		if (zongzhiyuan.Money >= zongzhiyuan.tdpgsjq*5f*Tdpgsjjm.tdpgdengjis)
+		if (zongzhiyuan.Money >= zongzhiyuan.tdpgsjq*5f*(Tdpgsjjm.tdpgdengjis+1))
 		{
-			zongzhiyuan.Money -= zongzhiyuan.tdpgsjq*5f*Tdpgsjjm.tdpgdengjis;
+			zongzhiyuan.Money -= zongzhiyuan.tdpgsjq*5f*(Tdpgsjjm.tdpgdengjis+1);
 			Tdpgsjjm.tdpgdengjis++;
 		}
 	}

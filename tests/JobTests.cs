@@ -176,15 +176,20 @@ public class JobTests : SceneTest
         Assert.Equal("等级：2", Script<Tkpsjjm>().tkpdengji.text);
 
         Play("Tdpan1.Tdpxs", "Sj.Sjff", "Tdpan2.Tdpgxs", "Tdpgsj.Tdpgsjff", "Tkpan2.Tkpgxs", "Tkpsjan.Tkpgsjan",
-            "Jjpan1.Jjpxs", "Jjpsjan.Jjpan", "Dbpan1.Dbpxs", "Dbpan.Dbpsjan");
-        Assert.Equal(1000000f - (20f + 100f + 300f + 1000f + 5000f + 15000f), zongzhiyuan.Money);
-        Assert.Equal(new[] { 2f, 2f, 2f, 2f, 2f, 2f }, new[] { Tdpsjjm.tdpdengjis, Tdpgsjjm.tdpgdengjis, Tkpsjjm.tkpdengjis,
+            "Jjpan1.Jjpxs", "Jjpsjan.Jjpan", "Tkpan1.Tkpxs", "Tkpsj.Tkpsjan", "Dbpan1.Dbpxs", "Dbpan.Dbpsjan");
+        // each buy pays the cost that its tab shows, the next level's
+        Assert.Equal(1000000f - (40f + 200f + 300f + 2000f + 10000f + 450f + 30000f), zongzhiyuan.Money);
+        Assert.Equal(new[] { 2f, 2f, 3f, 2f, 2f, 2f }, new[] { Tdpsjjm.tdpdengjis, Tdpgsjjm.tdpgdengjis, Tkpsjjm.tkpdengjis,
             Tkpgsjjm.tkpgdengjis, Jjpsjjm.jjpdengjis, Dbpsjjm.dbpdengjis });
         Assert.True(Shown("Dbpsjjm"));
         Assert.Equal("等级：2", Script<Dbpsjjm>().dbpdengji.text);
         Dbpsjjm.dbpdengjis = 99;
         Play("wait 0.02");
         Assert.Equal("需要：1.5M金币", Script<Dbpsjjm>().suoxu.text);
+        Play("Tkpan1.Tkpxs");
+        Tkpsjjm.tkpdengjis = 99;
+        Play("wait 0.02");
+        Assert.Equal("需要：15K金币", Script<Tkpsjjm>().xuyao.text);
 
         Play("Sjgb.Sjjmgb");
         Assert.False(Shown("Psjjm"));

@@ -10,9 +10,9 @@ public class Dbpan : MonoBehaviour
 
     public void Dbpsjan()
     {
-        if (zongzhiyuan.Money >= zongzhiyuan.dbpsjq*100 * Dbpsjjm.dbpdengjis)
+        if (zongzhiyuan.Money >= zongzhiyuan.dbpsjq*100 * (Dbpsjjm.dbpdengjis + 1))
         {
-            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.dbpsjq*100 * Dbpsjjm.dbpdengjis;
+            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.dbpsjq*100 * (Dbpsjjm.dbpdengjis + 1);
             Dbpsjjm.dbpdengjis++;
         }
 

@@ -11,9 +11,9 @@ public class Jjpsjan : MonoBehaviour
 
     public void Jjpan()   //升级按钮
     {
-        if (zongzhiyuan.Money >= zongzhiyuan.jjpsjq * 50 * Jjpsjjm.jjpdengjis)       //如果有足够的钱
+        if (zongzhiyuan.Money >= zongzhiyuan.jjpsjq * 50 * (Jjpsjjm.jjpdengjis + 1))       //如果有足够的钱
         {
-            zongzhiyuan.Money -= zongzhiyuan.jjpsjq * 50 * Jjpsjjm.jjpdengjis;   //消耗品
+            zongzhiyuan.Money -= zongzhiyuan.jjpsjq * 50 * (Jjpsjjm.jjpdengjis + 1);   //消耗品
             Jjpsjjm.jjpdengjis++;       //将等级增加1级
 
         }

@@ -10,9 +10,9 @@ public class Tkpsj : MonoBehaviour
 
     public void Tkpsjan()
     {
-        if (zongzhiyuan.Money >= zongzhiyuan.tkpsjq*10f*Tkpsjjm.tkpdengjis)
+        if (zongzhiyuan.Money >= zongzhiyuan.tkpsjq*5f*(Tkpsjjm.tkpdengjis+1f))
         {
-            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.tkpsjq * 10f*Tkpsjjm.tkpdengjis;
+            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.tkpsjq * 5f*(Tkpsjjm.tkpdengjis+1f);
             Tkpsjjm.tkpdengjis = Tkpsjjm.tkpdengjis + 1f;
         }
     }

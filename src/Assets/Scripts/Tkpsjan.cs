@@ -8,9 +8,9 @@ public class Tkpsjan : MonoBehaviour
     }
     public void Tkpgsjan()
     {
-        if (zongzhiyuan.Money >= zongzhiyuan.tkpgsjq*20f*Tkpgsjjm.tkpgdengjis)
+        if (zongzhiyuan.Money >= zongzhiyuan.tkpgsjq*20f*(Tkpgsjjm.tkpgdengjis+1f))
         {
-            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.tkpgsjq * 20f * Tkpgsjjm.tkpgdengjis;
+            zongzhiyuan.Money = zongzhiyuan.Money - zongzhiyuan.tkpgsjq * 20f * (Tkpgsjjm.tkpgdengjis + 1f);
             Tkpgsjjm.tkpgdengjis = Tkpgsjjm.tkpgdengjis + 1f;
         }
     }

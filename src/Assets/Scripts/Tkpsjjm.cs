@@ -33,7 +33,7 @@ public class Tkpsjjm : MonoBehaviour
         tkpgongji.text = "攻击：" + tkpdengjis * 10f * tkpczs;
         tkphujia.text = "护甲：" + tkpdengjis * 5f;
         tkpgj = tkpdengjis*10f*tkpczs;
-        if (zongzhiyuan.tkpsjq*2f*( tkpdengjis+1f)<10000f)
+        if (zongzhiyuan.tkpsjq*5f*( tkpdengjis+1f)<10000f)
         {
             xuyao.text = "需要："+zongzhiyuan.tkpsjq * 5f * (tkpdengjis + 1f)+ "金币";
         }
