@@ -159,6 +159,15 @@ public class JobTests : SceneTest
             Play("wait 2.5", "Xiazhen.Xz", "wait 2");
             Assert.Equal(100000f - 3 * attack(), shaoxue.hp);
         }
+
+        // a shot that misses is gone after its 5 s: the boss steps off and comes back later
+        Vector3 stand = shaoxue.zishen.transform.position;
+        shaoxue.zishen.transform.position = stand + new Vector3(0f, 1000f, 0f);
+        Play("Zuosan.Zuosanff", "Bz.Dianji", "Tkpgsz.Chuangjiantiedan", "Xiazhen.Xz", "wait 5.5");
+        shaoxue.zishen.transform.position = stand;
+        shaoxue.hp = 100000f;
+        Play("wait 0.5");
+        Assert.Equal(100000f, shaoxue.hp);
     }
 
     [Fact]

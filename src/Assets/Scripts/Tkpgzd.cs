@@ -8,6 +8,7 @@ public class Tkpgzd : MonoBehaviour
     public float speed = 50f;
     void Start()
     {
+        zd = this.gameObject;
         if (zd != null)
         {
             // 5秒后销毁本游戏物体
