@@ -435,6 +435,9 @@ public class JobTests : SceneTest
         Assert.Equal(1000f + 3 * 50f, zongzhiyuan.Zs);
         Assert.Equal((200f, 100f), (Sdcjlq.drs, Gkcj.drs));
         Assert.Equal("总轮回次数50!", Script<Lhcjlq>().cjxs.text);
+        shaoxue.zdgks = 400f;
+        Play("Gkcj.Lqcjgk", "wait 0.02");
+        Assert.Equal("1500", Script<Gkcj>().hds.text);
 
         Play("Gbcjjm.Gbcjjman", "Cjgb.Gbcj");
         Assert.False(Shown("Cjjmbs") || Shown("Cjjiemian"));

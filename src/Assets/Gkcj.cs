@@ -70,6 +70,7 @@ public class Gkcj : MonoBehaviour
         }
         if (cjs == 8 && shaoxue.zdgks >= drs)
         {
+            hdzs = 1500;
             zongzhiyuan.Zs += 1000;
             cjs = 9;
             drs = 500;
