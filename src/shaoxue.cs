@@ -78,6 +78,15 @@ public class shaoxue : MonoBehaviour {
         //当生命小于等于0时（前提是战神数值指针已设置）
         if (hp <= 0)
         {
+            //最大关卡数
+            if (guanshuyi > zdgks)
+            {
+                zdgks = guanshuyi;
+            }
+
+            sds++;
+        zongzhiyuan.Money += guanshuyi * zongzhiyuan.jinqianbeishu;    //加钱 （LIVE无法组装）
+
             PlayerPrefs.SetInt("guanshus", EnemySpawner.guanshu);
             // 重设战神数值
             PlayerPrefs.SetFloat("Zs", zongzhiyuan.Zs);
@@ -229,16 +238,8 @@ public class shaoxue : MonoBehaviour {
             PlayerPrefs.SetFloat("gksd", Gkcj.drs);
             PlayerPrefs.SetFloat("zyy", zongzhiyuan.zy1);
 
-            //最大关卡数
-            if (guanshuyi > zdgks)
-            {
-                zdgks = guanshuyi;
-            }
-
-            sds++;
         Destroy(gameObject);   //敌人消失
         Sorpl.money += 100;          //加钱 （LIVE无法组装）
-        zongzhiyuan.Money += guanshuyi * zongzhiyuan.jinqianbeishu;    //加钱 （LIVE无法组装）
         xuetiao.text = "" + hp + " /"+ hp; //敌人血条（LIVE无法组装）
 
         }

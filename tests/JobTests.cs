@@ -30,12 +30,13 @@ public class JobTests : SceneTest
         Assert.Equal(2f, shaoxue.sds);
         host.Quit();
 
-        // a kill saves the totals as they stood before its own reward
+        // a kill saves the totals with its own reward
         Load();
         Play("Kqyx.Kqyxan");
         Assert.Equal(2, EnemySpawner.guanshu);
-        Assert.Equal(1f, shaoxue.sds);
-        Assert.Equal(1f, zongzhiyuan.Money);
+        Assert.Equal(2f, shaoxue.sds);
+        Assert.Equal(2f, shaoxue.zdgks);
+        Assert.Equal(1f + 2f, zongzhiyuan.Money);
         Assert.Equal(1000f, zongzhiyuan.Zs);
         Assert.Equal(1000f - 1f - 1f - 10f, zongzhiyuan.Xzs);
         Assert.Equal(1f, Tdpdq.dengjis);
