@@ -144,11 +144,12 @@ public class RuleTests : SceneTest
     }
 
     [Fact]
-    public void The_hud_shows_gold_plain_then_in_K_then_in_M()
+    public void The_hud_shows_gold_plain_then_in_K_M_and_a_unit_of_its_own_for_each_larger_range()
     {
         Play();
         var hud = Script<zongzhiyuan>();
-        foreach (var (gold, shown) in new[] { (9999f, "9999"), (10000f, "10000"), (12345f, "12.345K"), (2500000f, "2.5M") })
+        foreach (var (gold, shown) in new[] { (9999f, "9999"), (10000f, "10000"), (12345f, "12.345K"), (2500000f, "2.5M"),
+                     (2e10f, "20ab"), (2e12f, "20ac"), (2e14f, "20ad"), (2e16f, "20ae") })
         {
             zongzhiyuan.Money = gold;
             Play("wait 0.02");

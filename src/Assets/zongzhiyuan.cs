@@ -175,15 +175,15 @@ public class zongzhiyuan : MonoBehaviour
         }
         else if (Money >= 1000000000000 && Money < 100000000000000)
         {
-            Moneyxian.text = "" + Money / 100000000000 % 10000 + "ab";
+            Moneyxian.text = "" + Money / 100000000000 % 10000 + "ac";
         }
-        else if (Money >= 100000000000000 && Money < 1000000000000000000)
+        else if (Money >= 100000000000000 && Money < 10000000000000000)
         {
-            Moneyxian.text = "" + Money / 10000000000000 % 10000 + "ab";
+            Moneyxian.text = "" + Money / 10000000000000 % 10000 + "ad";
         }
         else if (Money >= 10000000000000000)
         {
-            Moneyxian.text = "" + Money / 1000000000000000 % 10000 + "ab";
+            Moneyxian.text = "" + Money / 1000000000000000 % 10000 + "ae";
         }
 
         //攻击权重的计算
